@@ -12,17 +12,10 @@ using MySql.Data.MySqlClient;
 using Physiotherapy_Clinical_Solution.Controller.Connections;
 using Pulse_HMS.Forms;
 
-using SessionManagerHMS;
 namespace Physiotherapy_Clinical_Solution
 {
     public partial class frmCaseSheet : Form
     {
-        /// <summary>
-        /// Static so that frmBedAllocation can read the booking id after this form hides. It is
-        /// shared by every open instance.
-        /// </summary>
-        public static string bookigid;
-
         private void bunifuFlatButton11_Click(object sender, EventArgs e)
         {
             try

@@ -1,8 +1,5 @@
-using Guna.UI2.WinForms;
 using MySql.Data.MySqlClient;
 using Physiotherapy_Clinical_Solution.Controller.Connections;
-using Physiotherapy_Clinical_Solution.Model.Connections;
-using Physiotherapy_Clinical_Solution.Models;
 using System;
 using System.Data;
 using System.Linq;

@@ -10,6 +10,111 @@ namespace Physiotherapy_Clinical_Solution
 {
     public partial class frmCaseSheet : Form
     {
+        public frmCaseSheet()
+        {
+            InitializeComponent();
+        }
+
+        #region case_sheet_A_Events
+        void getCaseSheetA()
+        {
+            MySqlDataReader read = null;
+            try
+            {
+                connection = c.openConnection();
+
+                string query = "select chiefcomplaints from dbphysio.tblcasesheeta where bookingid=@bookingid";
+                MySqlCommand cmd = new MySqlCommand(query, connection);
+                cmd.Parameters.AddWithValue("@bookingid", textBox23.Text);
+                read = cmd.ExecuteReader();
+                if (read.Read())
+                {
+                    textBox2.Text = read.GetValue(0).ToString();
+                }
+                read.Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+        void insertCaseSheetA()
+        {
+            try
+            {
+                connection = c.openConnection();
+
+                string query = "insert into dbphysio.tblcasesheeta (bookingid, patientid, patientname, chiefcomplaints) values (@bookingid, @patientid, @patientname, @chiefcomplaints)";
+                MySqlCommand cmd = new MySqlCommand(query, connection);
+                cmd.Parameters.AddWithValue("@bookingid", textBox23.Text);
+                cmd.Parameters.AddWithValue("@patientid", textBox22.Text);
+                cmd.Parameters.AddWithValue("@patientname", textBox20.Text);
+                cmd.Parameters.AddWithValue("@chiefcomplaints", textBox2.Text);
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+        void updateCaseSheetA()
+        {
+            try
+            {
+                connection = c.openConnection();
+
+                string query = "update dbphysio.tblcasesheeta set chiefcomplaints=@chiefcomplaints where bookingid=@bookingid";
+                MySqlCommand cmd = new MySqlCommand(query, connection);
+                cmd.Parameters.AddWithValue("@chiefcomplaints", textBox2.Text);
+                cmd.Parameters.AddWithValue("@bookingid", textBox23.Text);
+                cmd.ExecuteNonQuery();
+
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+        /// <summary>
+        /// True means no tblcasesheeta row exists for the booking, so insert. False means a row
+        /// exists or the query failed, so update.
+        /// </summary>
+        Boolean checkCaseSheetA()
+        {
+            try
+            {
+                int count = 0;
+                connection = c.openConnection();
+
+                string query = "select count(id) from dbphysio.tblcasesheeta where bookingid=@bookingid";
+                MySqlCommand cmd = new MySqlCommand(query, connection);
+                cmd.Parameters.AddWithValue("@bookingid", textBox23.Text);
+                MySqlDataReader read = cmd.ExecuteReader();
+                if (read.Read())
+                {
+                    count = Convert.ToInt32(read.GetValue(0));
+
+                }
+                read.Close();
+
+                if (count > 0)
+                {
+                    return false;
+                }
+                else
+                {
+                    return true;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+
+        }
+
+        #endregion
+
         #region case_sheet_B_Events
         void getCaseSheetB()
         {

@@ -47,8 +47,7 @@ namespace Physiotherapy_Clinical_Solution.Controller.Logic
                     MySqlDataReader reader = cmd.ExecuteReader();
                     if (reader.Read())
                     {
-                        // If today's highest token is 7, this returns 8. Tokens are stored as
-                        // text, so max() compares them as strings: "9" is greater than "10".
+                        // If today's highest token is 7, this returns 8.
                         token = 1 + Convert.ToInt32(reader.GetValue(0)); //to increase token as we have maximum value in database
                         tokenno = Convert.ToInt32(token);
                     }

@@ -3,6 +3,8 @@ using Physiotherapy_Clinical_Solution.Controller.Connections;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using System.Reflection;
 using Xunit;
 
@@ -90,6 +92,29 @@ namespace Physiotherapy_Clinical_Solution.Tests
         public static object Call(object form, string method)
         {
             return form.GetType().GetMethod(method, All).Invoke(form, null);
+        }
+
+        /// <summary>The newest open form of a type, as the program showed it.</summary>
+        public static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>Closes every form that a test's clicks opened.</summary>
+        public static void CloseAll()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+        }
+
+        /// <summary>Selects the list row whose cells hold the text, as a user's click would.</summary>
+        public static void Select(ListView list, string text)
+        {
+            // Mono keeps no selection in a list whose window is not shown yet.
+            list.FindForm().Show();
+            list.Items.Cast<ListViewItem>().First(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(sub => sub.Text == text)).Selected = true;
         }
     }
 }

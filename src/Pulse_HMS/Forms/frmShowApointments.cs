@@ -399,6 +399,30 @@ namespace Pulse_HMS.Forms
             this.Hide();
         }
 
+        /// <summary>
+        /// Update: saves the rescheduled date, start time, duration and end time of the booking.
+        /// </summary>
+        private void bunifuFlatButton9_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                int rows = new CTRBookApointment().rescheduleAppointment(frmShowApointments.bookingid1, this.dateTimePicker1.Value.ToString("yyyy-MM-dd"), this.comboBox1.Text, this.comboBox2.Text, this.comboBox3.Text, this.textBox6.Text, this.comboBox10.Text);
+                if (rows > 0)
+                {
+                    new frmTopAppointments().Show();
+                    this.Hide();
+                }
+                else
+                {
+                    MessageBox.Show("Appointment not Updated");
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
         private void label16_Click(object sender, EventArgs e)
         {
         }
@@ -530,6 +554,7 @@ namespace Pulse_HMS.Forms
             this.bunifuFlatButton9.TextAlign = ContentAlignment.MiddleCenter;
             this.bunifuFlatButton9.Textcolor = Color.White;
             this.bunifuFlatButton9.TextFont = new Font("Century Gothic", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.bunifuFlatButton9.Click += new EventHandler(this.bunifuFlatButton9_Click);
             // bunifuFlatButton5
             this.bunifuFlatButton5.Activecolor = Color.FromArgb(46, 139, 87);
             this.bunifuFlatButton5.BackColor = Color.FromArgb(41, 128, 189);

@@ -290,7 +290,7 @@ namespace Physiotherapy_Clinical_Solution
             // bunifuFlatButton13
             // 
             bunifuFlatButton13.Activecolor = System.Drawing.Color.FromArgb(46, 139, 87);
-            bunifuFlatButton13.BackColor = System.Drawing.Color.FromArgb(41, 128, 189);
+            bunifuFlatButton13.BackColor = System.Drawing.Color.FromArgb(23, 88, 140);
             bunifuFlatButton13.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             bunifuFlatButton13.BorderRadius = 7;
             bunifuFlatButton13.ButtonText = "Back";
@@ -310,7 +310,7 @@ namespace Physiotherapy_Clinical_Solution
             bunifuFlatButton13.IsTab = false;
             bunifuFlatButton13.Location = new System.Drawing.Point(12, 74);
             bunifuFlatButton13.Name = "bunifuFlatButton13";
-            bunifuFlatButton13.Normalcolor = System.Drawing.Color.FromArgb(41, 128, 189);
+            bunifuFlatButton13.Normalcolor = System.Drawing.Color.FromArgb(23, 88, 140);
             bunifuFlatButton13.OnHovercolor = System.Drawing.Color.Red;
             bunifuFlatButton13.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton13.selected = false;
@@ -325,7 +325,7 @@ namespace Physiotherapy_Clinical_Solution
             // bunifuFlatButton30
             // 
             bunifuFlatButton30.Activecolor = System.Drawing.Color.FromArgb(46, 139, 87);
-            bunifuFlatButton30.BackColor = System.Drawing.Color.FromArgb(41, 128, 189);
+            bunifuFlatButton30.BackColor = System.Drawing.Color.FromArgb(23, 88, 140);
             bunifuFlatButton30.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             bunifuFlatButton30.BorderRadius = 7;
             bunifuFlatButton30.ButtonText = "Bed Allocation";
@@ -345,7 +345,7 @@ namespace Physiotherapy_Clinical_Solution
             bunifuFlatButton30.IsTab = false;
             bunifuFlatButton30.Location = new System.Drawing.Point(124, 74);
             bunifuFlatButton30.Name = "bunifuFlatButton30";
-            bunifuFlatButton30.Normalcolor = System.Drawing.Color.FromArgb(41, 128, 189);
+            bunifuFlatButton30.Normalcolor = System.Drawing.Color.FromArgb(23, 88, 140);
             bunifuFlatButton30.OnHovercolor = System.Drawing.Color.Red;
             bunifuFlatButton30.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton30.selected = false;
@@ -360,7 +360,7 @@ namespace Physiotherapy_Clinical_Solution
             // bunifuFlatButton23
             // 
             bunifuFlatButton23.Activecolor = System.Drawing.Color.FromArgb(46, 139, 87);
-            bunifuFlatButton23.BackColor = System.Drawing.Color.FromArgb(41, 128, 189);
+            bunifuFlatButton23.BackColor = System.Drawing.Color.FromArgb(23, 88, 140);
             bunifuFlatButton23.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             bunifuFlatButton23.BorderRadius = 7;
             bunifuFlatButton23.ButtonText = "Old Visits";
@@ -380,7 +380,7 @@ namespace Physiotherapy_Clinical_Solution
             bunifuFlatButton23.IsTab = false;
             bunifuFlatButton23.Location = new System.Drawing.Point(266, 74);
             bunifuFlatButton23.Name = "bunifuFlatButton23";
-            bunifuFlatButton23.Normalcolor = System.Drawing.Color.FromArgb(41, 128, 189);
+            bunifuFlatButton23.Normalcolor = System.Drawing.Color.FromArgb(23, 88, 140);
             bunifuFlatButton23.OnHovercolor = System.Drawing.Color.Red;
             bunifuFlatButton23.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton23.selected = false;
@@ -395,7 +395,7 @@ namespace Physiotherapy_Clinical_Solution
             // bunifuFlatButton20
             // 
             bunifuFlatButton20.Activecolor = System.Drawing.Color.FromArgb(46, 139, 87);
-            bunifuFlatButton20.BackColor = System.Drawing.Color.FromArgb(41, 128, 189);
+            bunifuFlatButton20.BackColor = System.Drawing.Color.FromArgb(23, 88, 140);
             bunifuFlatButton20.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             bunifuFlatButton20.BorderRadius = 7;
             bunifuFlatButton20.ButtonText = "Summary";
@@ -415,7 +415,7 @@ namespace Physiotherapy_Clinical_Solution
             bunifuFlatButton20.IsTab = false;
             bunifuFlatButton20.Location = new System.Drawing.Point(378, 74);
             bunifuFlatButton20.Name = "bunifuFlatButton20";
-            bunifuFlatButton20.Normalcolor = System.Drawing.Color.FromArgb(41, 128, 189);
+            bunifuFlatButton20.Normalcolor = System.Drawing.Color.FromArgb(23, 88, 140);
             bunifuFlatButton20.OnHovercolor = System.Drawing.Color.Red;
             bunifuFlatButton20.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton20.selected = false;
@@ -430,7 +430,7 @@ namespace Physiotherapy_Clinical_Solution
             // bunifuFlatButton18
             // 
             bunifuFlatButton18.Activecolor = System.Drawing.Color.FromArgb(46, 139, 87);
-            bunifuFlatButton18.BackColor = System.Drawing.Color.FromArgb(41, 128, 189);
+            bunifuFlatButton18.BackColor = System.Drawing.Color.FromArgb(23, 88, 140);
             bunifuFlatButton18.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             bunifuFlatButton18.BorderRadius = 7;
             bunifuFlatButton18.ButtonText = "Discharge";
@@ -450,7 +450,7 @@ namespace Physiotherapy_Clinical_Solution
             bunifuFlatButton18.IsTab = false;
             bunifuFlatButton18.Location = new System.Drawing.Point(490, 74);
             bunifuFlatButton18.Name = "bunifuFlatButton18";
-            bunifuFlatButton18.Normalcolor = System.Drawing.Color.FromArgb(41, 128, 189);
+            bunifuFlatButton18.Normalcolor = System.Drawing.Color.FromArgb(23, 88, 140);
             bunifuFlatButton18.OnHovercolor = System.Drawing.Color.Red;
             bunifuFlatButton18.OnHoverTextColor = System.Drawing.Color.White;
             bunifuFlatButton18.selected = false;

@@ -10,9 +10,69 @@ namespace Physiotherapy_Clinical_Solution
 {
     public partial class frmCaseSheet : Form
     {
+        /// <summary>
+        /// Opens on the booking that frmShowApointments passed on, and loads what is saved for it.
+        /// </summary>
         public frmCaseSheet()
         {
             InitializeComponent();
+            textBox23.Text = Pulse_HMS.Forms.frmShowApointments.bookingid1;
+            textBox22.Text = Pulse_HMS.Forms.frmShowApointments.patientid;
+            textBox20.Text = Pulse_HMS.Forms.frmShowApointments.patientname;
+            getAllocation();
+            getTherapists();
+            getCaseSheetA();
+            getCaseSheetB();
+            getCaseSheetC();
+            getCaseSheetD();
+            getCaseSheetE();
+            getCaseSheetF();
+            getMedicationNew();
+            getSpecialTest();
+            getOldCaseSheet();
+            timer1.Start();
+        }
+
+        /// <summary>
+        /// Shows the booking's allocation as kind and bed id, for example "Bed 3"; discharge frees
+        /// the bed from those digits.
+        /// </summary>
+        void getAllocation()
+        {
+            try
+            {
+                connection = c.openConnection();
+                string query = "select status, bedno from dbphysio.tblcasesheeta where bookingid=@bookingid";
+                MySqlCommand cmd = new MySqlCommand(query, connection);
+                cmd.Parameters.AddWithValue("@bookingid", textBox23.Text);
+                MySqlDataReader read = cmd.ExecuteReader();
+                if (read.Read())
+                {
+                    label40.Text = read.GetValue(0).ToString() + " " + read.GetValue(1).ToString();
+                }
+                read.Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        void getTherapists()
+        {
+            try
+            {
+                DataSet ds = new Controller.Logic.CTRGetTherapist().getTherepist();
+                foreach (DataRow row in ds.Tables["Doctor"].Rows)
+                {
+                    comboBox2.Items.Add(Convert.ToString(row["dname"]));
+                    comboBox4.Items.Add(Convert.ToString(row["dname"]));
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         #region case_sheet_A_Events

@@ -34,7 +34,7 @@ namespace Physiotherapy_Clinical_Solution.Controller.Logic
                 while (Reader.Read())
                 {
                     // The field keeps this value between calls on the same instance.
-                    count = Reader.GetString(0);
+                    count = Reader.GetValue(0).ToString();
                 }
             }
             Reader.Close();

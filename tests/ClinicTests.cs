@@ -89,7 +89,12 @@ namespace Physiotherapy_Clinical_Solution.Tests
             Assert.Equal("99.1", b.Rows[0]["temp"]);
             Assert.Equal(Ui.Get<TabControl>(sheet, "tabControl1").SelectedTab, Ui.Get<TabPage>(sheet, "tabPage1"));
 
-            frmCaseSheet reopened = new frmCaseSheet();
+            frmShowApointments show = new frmShowApointments();
+            show.Show();
+            Assert.True(Ui.Get<Control>(show, "bunifuFlatButton1").Visible);
+            Ui.Click(show, "bunifuFlatButton1_Click");
+            frmCaseSheet reopened = Ui.Open<frmCaseSheet>();
+            Assert.NotSame(sheet, reopened);
             Assert.Equal("Low back pain", Ui.Get<TextBox>(reopened, "textBox2").Text);
             Assert.Equal("99.1", Ui.Get<TextBox>(reopened, "textBox5").Text);
             Assert.Equal("Fall in 2024", Ui.Get<TextBox>(reopened, "textBox10").Text);

@@ -152,12 +152,11 @@ namespace Pulse_HMS.Forms
             this.showAppointments();
             this.timer1.Start();
             this.label12.Text = frmLogin.user;
-            // When the booking already has an occupied case sheet (or the check fails), both
-            // Cancel Appointment and Allocate are hidden.
+            // When the booking already has an occupied case sheet (or the check fails), Cancel
+            // Appointment is hidden, and Allocate opens that case sheet.
             if (this.checkAvilable() == false)
             {
                 this.bunifuFlatButton3.Visible = false;
-                this.bunifuFlatButton1.Visible = false;
             }
         }
 

@@ -14,7 +14,7 @@ DBUSER=physio
 DBPASS=physio
 
 PACKAGES="mono-runtime mono-devel libmono-system-windows-forms4.0-cil libmono-system-data4.0-cil
-  libmono-system-drawing4.0-cil libgdiplus xvfb xauth mariadb-server sqlite3"
+  libmono-system-drawing4.0-cil libgdiplus xvfb xauth mariadb-server sqlite3 xdg-utils"
 missing=""
 for p in $PACKAGES; do
   dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"

@@ -341,7 +341,7 @@ namespace Physiotherapy_Clinical_Solution
                     pdf = (byte[])reader["document"];
                 }
                 reader.Close();
-                if (ttype == "jpg")
+                if ((ttype == ".jpg") || (ttype == ".png") || (ttype == ".jpeg"))
                 {
                     FileStream fs = null;
                     try

@@ -22,7 +22,7 @@ namespace Physiotherapy_Clinical_Solution.Tests
             Ui.CloseAll();
         }
 
-        static string NewBed(string kind)
+        internal static string NewBed(string kind)
         {
             Db.Exec("insert into dbphysio.bedoccupancy (allocation, bostatus) values (@p0, 'Vacant')", kind);
             return Db.Scalar("select max(bid) from dbphysio.bedoccupancy");
@@ -35,7 +35,7 @@ namespace Physiotherapy_Clinical_Solution.Tests
         }
 
         /// <summary>Books, opens the booking, allocates the bed as the front desk would, and returns the case sheet it opens.</summary>
-        static frmCaseSheet Allocate(string patient, string bid)
+        internal static frmCaseSheet Allocate(string patient, string bid)
         {
             Db.Exec("insert into dbphysio.doct (dname) select @p0 from dual where not exists (select 1 from dbphysio.doct where dname=@p0)", Therapist);
             frmTopAppointments.bookingid = Book(patient);

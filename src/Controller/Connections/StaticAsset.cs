@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Diagnostics.Eventing.Reader;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Physiotherapy_Clinical_Solution.Controller.Connections
@@ -11,11 +12,12 @@ namespace Physiotherapy_Clinical_Solution.Controller.Connections
     public class StaticAsset
     {
         /// <summary>
-        /// Absolute paths on one particular machine; other machines need the same folder to exist.
+        /// Paths in the Static folder beside the program, which is created when first used.
         /// </summary>
-        private static String PDFdownloadFIlePath = @"C:/Users/devuser/source/Physiotherapy/Physiotherapy_Clinical_Solution/Static/PhysioReportOutput.pdf"; //default pdf report location
-        private static String JPGdownloadFIlePath = @"C:/Users/devuser/source/Physiotherapy/Physiotherapy_Clinical_Solution/Static/PhysioReportOutput.JPG"; //default jpg report location
-        private static String MP4downloadFIlePath = @"C:/Users/devuser/source/Physiotherapy/Physiotherapy_Clinical_Solution/Static/PhysioReportOutput.mp4"; //default mp4 report location
+        private static String StaticFolder = Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(typeof(StaticAsset).Assembly.Location), "Static")).FullName;
+        private static String PDFdownloadFIlePath = Path.Combine(StaticFolder, "PhysioReportOutput.pdf"); //default pdf report location
+        private static String JPGdownloadFIlePath = Path.Combine(StaticFolder, "PhysioReportOutput.JPG"); //default jpg report location
+        private static String MP4downloadFIlePath = Path.Combine(StaticFolder, "PhysioReportOutput.mp4"); //default mp4 report location
         public static String GetPathPDF() // method to get default pdf file path
         {
             return PDFdownloadFIlePath;
@@ -36,7 +38,7 @@ namespace Physiotherapy_Clinical_Solution.Controller.Connections
         /// </summary>
         public static string GetPath(String type) //instance to get the pdf path with type
         {
-            String path = @"C:/Users/devuser/source/Physiotherapy/Physiotherapy_Clinical_Solution/Static/PhysioReportOutput" + type;
+            String path = Path.Combine(StaticFolder, "PhysioReportOutput") + type;
             return path;
         }
 

@@ -268,7 +268,15 @@ namespace Physiotherapy_Clinical_Solution
                         System.Diagnostics.Process process = new System.Diagnostics.Process();
                         // Process.Start with a file name opens it with the handler Windows
                         // associates with its extension.
-                        process.StartInfo.FileName = a;
+                        if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        {
+                            process.StartInfo.FileName = "xdg-open";
+                            process.StartInfo.Arguments = "\"" + a + "\"";
+                        }
+                        else
+                        {
+                            process.StartInfo.FileName = a;
+                        }
                         process.Start();
                     }
                     catch (Exception ex)
@@ -297,7 +305,15 @@ namespace Physiotherapy_Clinical_Solution
                         fs = new FileStream(a, FileMode.Create);
                         fs.Write(pdf, 0, pdf.Length);
                         System.Diagnostics.Process process = new System.Diagnostics.Process();
-                        process.StartInfo.FileName = a;
+                        if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        {
+                            process.StartInfo.FileName = "xdg-open";
+                            process.StartInfo.Arguments = "\"" + a + "\"";
+                        }
+                        else
+                        {
+                            process.StartInfo.FileName = a;
+                        }
                         process.Start();
                     }
                     catch (Exception ex)
@@ -352,7 +368,15 @@ namespace Physiotherapy_Clinical_Solution
                         fs = new FileStream(a, FileMode.Create);
                         fs.Write(pdf, 0, pdf.Length);
                         System.Diagnostics.Process process = new System.Diagnostics.Process();
-                        process.StartInfo.FileName = a;
+                        if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        {
+                            process.StartInfo.FileName = "xdg-open";
+                            process.StartInfo.Arguments = "\"" + a + "\"";
+                        }
+                        else
+                        {
+                            process.StartInfo.FileName = a;
+                        }
                         process.Start();
                     }
                     catch (Exception ex)

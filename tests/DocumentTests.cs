@@ -102,14 +102,7 @@ namespace Physiotherapy_Clinical_Solution.Tests
             Assert.Equal(".pdf", Stored(patient, "report.pdf")["type"]);
 
             File.Delete(StaticAsset.GetPath(".pdf"));
-            try
-            {
-                View(sheet, "report.pdf");
-            }
-            catch (ArgumentException)
-            {
-                // xdg-open, the host that opens the written file, finds no PDF viewer on a bare machine.
-            }
+            View(sheet, "report.pdf");
             Assert.Equal(pdf, File.ReadAllBytes(StaticAsset.GetPath(".pdf")));
             Assert.Null(Ui.Get<PictureBox>(sheet, "pictureBox2").Image);
         }

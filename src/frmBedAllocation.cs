@@ -118,7 +118,8 @@ namespace Physiotherapy_Clinical_Solution
 
         /// <summary>
         /// Writes the booking's tblcasesheeta row (an update when it has one already) with today's
-        /// date, the bed and its kind, marked Occupied, and marks the bed Occupied.
+        /// date, the bed and its kind, marked Occupied, and marks the bed Occupied. The bed is also
+        /// the one that the case sheet frees on Complete (frmShowApointments.bedno).
         /// </summary>
         private void allocate(string bid, string allocation)
         {
@@ -126,6 +127,13 @@ namespace Physiotherapy_Clinical_Solution
             MySqlCommand cmd = new MySqlCommand("select count(id) from dbphysio.tblcasesheeta where bookingid=@bookingid", this.con);
             cmd.Parameters.AddWithValue("@bookingid", this.bookingid);
             int count = Convert.ToInt32(cmd.ExecuteScalar());
+
+            // A visit moved to another bed frees the bed its occupied row held; a completed row frees nothing.
+            cmd = new MySqlCommand("update dbphysio.bedoccupancy set bostatus=@vacant where bid in (select bedno from dbphysio.tblcasesheeta where bookingid=@bookingid and status1=@occupied)", this.con);
+            cmd.Parameters.AddWithValue("@vacant", "Vacant");
+            cmd.Parameters.AddWithValue("@bookingid", this.bookingid);
+            cmd.Parameters.AddWithValue("@occupied", "Occupied");
+            cmd.ExecuteNonQuery();
 
             string query = "insert into dbphysio.tblcasesheeta (bookingid, patientid, patientname, date, bedno, status, status1) values (@bookingid, @patientid, @patientname, @date, @bedno, @status, @status1)";
             if (count > 0)
@@ -147,6 +155,7 @@ namespace Physiotherapy_Clinical_Solution
             cmd.Parameters.AddWithValue("@bid", bid);
             cmd.ExecuteNonQuery();
             frmBedAllocation.bobedid = bid;
+            frmShowApointments.bedno = bid;
         }
 
         private void bunifuFlatButton2_Click(object sender, EventArgs e)

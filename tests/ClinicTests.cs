@@ -68,6 +68,25 @@ namespace Physiotherapy_Clinical_Solution.Tests
             Assert.Equal(patient, Ui.Get<TextBox>(sheet, "textBox22").Text);
             Assert.Equal("Bed " + bid, Ui.Get<Label>(sheet, "label40").Text);
             Assert.Contains(Therapist, Ui.Get<ComboBox>(sheet, "comboBox4").Items.Cast<object>());
+
+            // Reopened from the booking, then moved through the case sheet's Bed Allocation button.
+            string second = NewBed("Bed");
+            Ui.Click(new frmShowApointments(), "bunifuFlatButton1_Click");
+            Ui.Click(Ui.Open<frmCaseSheet>(), "bunifuFlatButton21_Click");
+            frmBedAllocation beds = Ui.Open<frmBedAllocation>();
+            Ui.Select(Ui.Get<ListView>(beds, "listView1"), second);
+            Ui.Click(beds, "bunifuFlatButton1_Click");
+            Assert.Equal("Vacant", Db.Scalar("select bostatus from dbphysio.bedoccupancy where bid=@p0", bid));
+            Assert.Equal("Occupied", Db.Scalar("select bostatus from dbphysio.bedoccupancy where bid=@p0", second));
+            DataTable rows = Db.Rows("select bedno from dbphysio.tblcasesheeta where bookingid=@p0", row["bookingid"]);
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal(second, rows.Rows[0]["bedno"]);
+
+            sheet = Ui.Open<frmCaseSheet>();
+            Ui.Get<ComboBox>(sheet, "comboBox3").Text = "Completed";
+            Ui.Click(sheet, "bunifuFlatButton19_Click");
+            Assert.Equal("Complete", Db.Scalar("select status1 from dbphysio.tblcasesheeta where bookingid=@p0", row["bookingid"]));
+            Assert.Equal("Vacant", Db.Scalar("select bostatus from dbphysio.bedoccupancy where bid=@p0", second));
         }
 
         [Fact]

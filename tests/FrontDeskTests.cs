@@ -1,3 +1,5 @@
+using MySql.Data.MySqlClient;
+using Physiotherapy_Clinical_Solution.Controller.Connections;
 using Physiotherapy_Clinical_Solution.Controller.Logic;
 using Physiotherapy_Clinical_Solution.view.WinForms;
 using Pulse_HMS.Forms;
@@ -127,11 +129,38 @@ namespace Physiotherapy_Clinical_Solution.Tests
         }
 
         [Fact]
+        public void CancelKeepsItsButtonUnderStrictGroupingAndMarksTheBookingCancelled()
+        {
+            string patient = Db.NewPatient();
+            new CTRBookApointment().insertApointment(patient, "Cancelled Patient", "6", "2026-12-29", "1", "Male", "60");
+            frmTopAppointments.bookingid = Db.Scalar("select id from dbphysio.book_apointment where patientid=@p0", patient);
+            MySqlConnection con = new CTRDBConnection().openConnection();
+            new MySqlCommand("set session sql_mode=concat(@@sql_mode, ',ONLY_FULL_GROUP_BY')", con).ExecuteNonQuery();
+            frmShowApointments show;
+            try
+            {
+                show = new frmShowApointments();
+            }
+            finally
+            {
+                new MySqlCommand("set session sql_mode=default", con).ExecuteNonQuery();
+            }
+            show.Show();
+            Assert.True(Ui.Get<Control>(show, "bunifuFlatButton3").Visible);
+
+            Assert.Single(Ui.Messages(() => Ui.Click(show, "bunifuFlatButton5_Click")));
+            Assert.Equal("Apointment Cancelled", Db.Scalar("select status from dbphysio.book_apointment where patientid=@p0", patient));
+            Assert.NotNull(Ui.Open<frmTopAppointments>());
+        }
+
+        [Fact]
         public void AssessmentFormWorksOutAgeAndKeepsItsLists()
         {
             frmAssessmentPatientRegistration form = new frmAssessmentPatientRegistration();
             Ui.Get<DateTimePicker>(form, "dateTimePicker1").Value = new DateTime(1990, 6, 1);
             Assert.Equal((DateTime.Now.Year - 1990).ToString(), Ui.Get<TextBox>(form, "textBoxAge").Text);
+            Ui.Get<DateTimePicker>(form, "dateTimePicker1").Value = DateTime.Today.AddYears(-30).AddDays(1);
+            Assert.Equal("29", Ui.Get<TextBox>(form, "textBoxAge").Text);
 
             Ui.Get<RadioButton>(form, "radioButton9").Checked = true;
             Assert.False(Ui.Get<ComboBox>(form, "comboBox2").Visible);

@@ -109,6 +109,26 @@ namespace Physiotherapy_Clinical_Solution.Tests
             }
         }
 
+        /// <summary>Runs the action, presses the first button (OK) of each message box it shows, and returns their texts.</summary>
+        public static List<string> Messages(Action action)
+        {
+            List<string> texts = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        texts.Add((string)box.GetType().GetField("msgbox_text", All).GetValue(box));
+                        ((Button[])box.GetType().GetField("buttons", All).GetValue(box))[0].PerformClick();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
         /// <summary>Selects the list row whose cells hold the text, as a user's click would.</summary>
         public static void Select(ListView list, string text)
         {

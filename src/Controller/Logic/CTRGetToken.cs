@@ -2,6 +2,7 @@ using MySql.Data.MySqlClient;
 using Physiotherapy_Clinical_Solution.Controller.Connections;
 using System;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace Physiotherapy_Clinical_Solution.Controller.Logic
 {
@@ -58,10 +59,10 @@ namespace Physiotherapy_Clinical_Solution.Controller.Logic
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
-            // On error, the value from the last successful call is returned, or 0 if there was
-            // none.
+            // On error, the message is shown and the value from the last successful call is
+            // returned, or 0 if there was none.
             return tokenno;
         }
     }

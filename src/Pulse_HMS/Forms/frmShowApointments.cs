@@ -246,8 +246,8 @@ namespace Pulse_HMS.Forms
         /// This handler is wired to bunifuFlatButton3 (Cancel Appointment), not to
         /// bunifuFlatButton5. It marks the booking "Apointment Cancelled" by
         /// frmTopAppointments.bookingid. The form moves back to the list only when a row was
-        /// updated. If nothing was updated, or the update throws, the screen stays as it is with no
-        /// message.
+        /// updated. If nothing was updated the screen stays as it is with no message; if the update
+        /// throws, its message is shown.
         /// </summary>
         private void bunifuFlatButton5_Click(object sender, EventArgs e)
         {
@@ -272,8 +272,9 @@ namespace Pulse_HMS.Forms
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -306,7 +307,7 @@ namespace Pulse_HMS.Forms
             {
                 int num = 0;
                 this.con = this.c.openConnection();
-                string cmdText = "select count(id),bedno,status from dbphysio.tblcasesheeta where bookingid=@bookingid AND status1='Occupied'";
+                string cmdText = "select count(id),max(bedno),max(status) from dbphysio.tblcasesheeta where bookingid=@bookingid AND status1='Occupied'";
                 MySqlCommand mySqlCommand = new MySqlCommand(cmdText, this.con);
                 mySqlCommand.Parameters.AddWithValue("@bookingid", frmShowApointments.bookingid1);
                 MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader();

@@ -302,7 +302,10 @@ namespace Physiotherapy_Clinical_Solution.view.WinForms
 
         private void dateTimePicker1_ValueChanged(object sender, EventArgs e)
         {
-            textBoxAge.Text = (DateTime.Now.Year - dateTimePicker1.Value.Year).ToString();
+            int age = DateTime.Now.Year - dateTimePicker1.Value.Year;
+            // One year less while this year's birthday is still to come.
+            if (dateTimePicker1.Value.Date.AddYears(age) > DateTime.Now.Date) age--;
+            textBoxAge.Text = age.ToString();
         }
 
         /// <summary>
@@ -641,7 +644,7 @@ namespace Physiotherapy_Clinical_Solution.view.WinForms
             {
                 if (listView1.SelectedItems.Count == 1)
                 {
-                    for (int i = 0; i < listView1.Items.Count; i++)
+                    for (int i = 0; i < listView1.SelectedItems.Count; i++)
                     {
                         listView1.SelectedItems[i].Remove();
                     }
@@ -701,7 +704,7 @@ namespace Physiotherapy_Clinical_Solution.view.WinForms
             {
                 if (listView2.SelectedItems.Count == 1)
                 {
-                    for (int i = 0; i < listView2.Items.Count; i++)
+                    for (int i = 0; i < listView2.SelectedItems.Count; i++)
                     {
                         listView2.SelectedItems[i].Remove();
                     }
@@ -758,7 +761,7 @@ namespace Physiotherapy_Clinical_Solution.view.WinForms
             {
                 if (listView3.SelectedItems.Count == 1)
                 {
-                    for (int i = 0; i < listView3.Items.Count; i++)
+                    for (int i = 0; i < listView3.SelectedItems.Count; i++)
                     {
                         listView3.SelectedItems[i].Remove();
                     }
@@ -872,7 +875,7 @@ namespace Physiotherapy_Clinical_Solution.view.WinForms
             {
                 if (listView4.SelectedItems.Count == 1)
                 {
-                    for (int i = 0; i < listView4.Items.Count; i++)
+                    for (int i = 0; i < listView4.SelectedItems.Count; i++)
                     {
                         listView4.SelectedItems[i].Remove();
                     }

@@ -198,10 +198,10 @@ namespace Physiotherapy_Clinical_Solution
                 }
                 catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
+                    return;
                 }
-                // This runs even when the branch above threw, because that exception is swallowed.
-                // The upload then uses this extension with whatever label35 holds.
+                // This runs only when the branch above did not throw.
                 extension = Path.GetExtension(open.FileName);
             }
         }
@@ -265,6 +265,7 @@ namespace Physiotherapy_Clinical_Solution
                         // FileMode.Create overwrites any file already at the returned path.
                         fs = new FileStream(a, FileMode.Create);
                         fs.Write(pdf, 0, pdf.Length);
+                        fs.Flush();
                         System.Diagnostics.Process process = new System.Diagnostics.Process();
                         // Process.Start with a file name opens it with the handler Windows
                         // associates with its extension.
@@ -288,7 +289,7 @@ namespace Physiotherapy_Clinical_Solution
                     }
                     finally
                     {
-                        fs.Close();
+                        fs?.Close();
                     }
                 }
                 else
@@ -304,6 +305,7 @@ namespace Physiotherapy_Clinical_Solution
 
                         fs = new FileStream(a, FileMode.Create);
                         fs.Write(pdf, 0, pdf.Length);
+                        fs.Flush();
                         System.Diagnostics.Process process = new System.Diagnostics.Process();
                         if (Environment.OSVersion.Platform == PlatformID.Unix)
                         {
@@ -323,7 +325,7 @@ namespace Physiotherapy_Clinical_Solution
                     }
                     finally
                     {
-                        fs.Close();
+                        fs?.Close();
                     }
                 }
             }
@@ -367,6 +369,7 @@ namespace Physiotherapy_Clinical_Solution
                         a = StaticAsset.GetPathJPG();
                         fs = new FileStream(a, FileMode.Create);
                         fs.Write(pdf, 0, pdf.Length);
+                        fs.Flush();
                         System.Diagnostics.Process process = new System.Diagnostics.Process();
                         if (Environment.OSVersion.Platform == PlatformID.Unix)
                         {
@@ -386,7 +389,7 @@ namespace Physiotherapy_Clinical_Solution
                     }
                     finally
                     {
-                        fs.Close();
+                        fs?.Close();
                     }
                 }
 
@@ -484,12 +487,12 @@ namespace Physiotherapy_Clinical_Solution
             {
                 int rowa = 0;
                 int number = 1;
-                // The day is matched as a dd-MM-yyyy string, so it must be written in that exact
-                // format in the date column. The insert at 556 stores today's date in that column.
-                String date = dateTimePicker1.Value.ToString("dd-MM-yyyy");
+                // The day is matched as a yyyy-MM-dd string against apointdate, the format in
+                // which the follow-up insert and the booking form write the appointment day.
+                String date = dateTimePicker1.Value.ToString("yyyy-MM-dd");
                 connection = c.openConnection();
 
-                String querya = "select count(id) from dbphysio.book_apointment where date=@date";
+                String querya = "select count(id) from dbphysio.book_apointment where apointdate=@date";
                 MySqlCommand cmda = new MySqlCommand(querya, connection);
                 cmda.Parameters.AddWithValue("@date", date);
                 MySqlDataReader rdra = cmda.ExecuteReader();
@@ -506,7 +509,7 @@ namespace Physiotherapy_Clinical_Solution
                 }
                 else
                 {
-                    querya = "select max(tokenno) from dbphysio.book_apointment where date=@date";
+                    querya = "select max(tokenno) from dbphysio.book_apointment where apointdate=@date";
                     MySqlCommand cmdaa = new MySqlCommand(querya, connection);
                     cmdaa.Parameters.AddWithValue("@date", date);
                     MySqlDataReader rdraa = cmdaa.ExecuteReader();
@@ -519,9 +522,10 @@ namespace Physiotherapy_Clinical_Solution
 
                 }
             }
-            catch (Exception defa)
+            catch (Exception)
             {
-
+                // The follow-up is not booked with a stale token; the caller shows the error.
+                throw;
             }
         }
 
@@ -961,14 +965,13 @@ namespace Physiotherapy_Clinical_Solution
 
         /// <summary>
         /// Special tests are saved by deleting every row for the booking and inserting the list
-        /// again. The delete must come first or each save would duplicate rows. nevigation records
-        /// the tab to return to.
+        /// again, in one transaction. The delete must come first or each save would duplicate
+        /// rows. nevigation records the tab to return to.
         /// </summary>
         private void bunifuFlatButton27_Click(object sender, EventArgs e)
         {
             nevigation = 3;
-            deleteSpecialTest();
-            insertSpecialTest();
+            replaceRows(deleteSpecialTest, insertSpecialTest);
             getSpecialTest();
             tabControl1.SelectTab(tabPage3);
         }
@@ -981,8 +984,7 @@ namespace Physiotherapy_Clinical_Solution
         private void bunifuFlatButton26_Click(object sender, EventArgs e)
         {
             nevigation = 5;
-            deleteSpecialTest();
-            insertSpecialTest();
+            replaceRows(deleteSpecialTest, insertSpecialTest);
             getSpecialTest();
             tabControl1.SelectTab(tabPage5);
         }

@@ -233,8 +233,9 @@ namespace Physiotherapy_Clinical_Solution
 
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         void updateCaseSheetB()
@@ -259,8 +260,9 @@ namespace Physiotherapy_Clinical_Solution
                 cmd.ExecuteNonQuery();
 
             }
-            catch (Exception )
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -524,7 +526,7 @@ namespace Physiotherapy_Clinical_Solution
         }
         /// <summary>
         /// Removes every medication row for the booking. With no try/catch, an exception here
-        /// leaves the click handler before insertMedication runs.
+        /// leaves replaceRows before insertMedication runs.
         /// </summary>
         void deleteMedication()
         {
@@ -534,6 +536,26 @@ namespace Physiotherapy_Clinical_Solution
             MySqlCommand cmd = new MySqlCommand(query, connection);
             cmd.Parameters.AddWithValue("@bookingid", textBox23.Text);
             cmd.ExecuteNonQuery();
+        }
+        /// <summary>
+        /// Runs a list's delete and its inserts in one transaction on the shared connection, so a
+        /// failing insert keeps the stored rows. The error is shown.
+        /// </summary>
+        void replaceRows(Action delete, Action insert)
+        {
+            try
+            {
+                using (MySqlTransaction transaction = c.openConnection().BeginTransaction())
+                {
+                    delete();
+                    insert();
+                    transaction.Commit();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         #endregion
 
@@ -1089,9 +1111,9 @@ namespace Physiotherapy_Clinical_Solution
 
         /// <summary>
         /// Medications are saved by replacing them, not merging. Every stored row for the booking
-        /// is deleted, then one row per list item is inserted, then the list is reloaded from the
-        /// table. Inserting before the delete would wipe the new rows as well. Skipping the delete
-        /// would duplicate every row on each save.
+        /// is deleted, then one row per list item is inserted, both in one transaction, then the
+        /// list is reloaded from the table. Inserting before the delete would wipe the new rows as
+        /// well. Skipping the delete would duplicate every row on each save.
         /// </summary>
         private void bunifuFlatButton8_Click(object sender, EventArgs e)
         {
@@ -1099,15 +1121,13 @@ namespace Physiotherapy_Clinical_Solution
             if (!checkCaseSheetD())
             {
                 updateCaseSheetD();
-                deleteMedication();
-                insertMedication();
+                replaceRows(deleteMedication, insertMedication);
                 getMedicationNew();
             }
             else
             {
                 insertCaseSheetD();
-                deleteMedication();
-                insertMedication();
+                replaceRows(deleteMedication, insertMedication);
                 getMedicationNew();
             }
             tabControl1.SelectTab(tabPage10);
@@ -1124,15 +1144,13 @@ namespace Physiotherapy_Clinical_Solution
             if (!checkCaseSheetD())
             {
                 updateCaseSheetD();
-                deleteMedication();
-                insertMedication();
+                replaceRows(deleteMedication, insertMedication);
                 getMedicationNew();
             }
             else
             {
                 insertCaseSheetD();
-                deleteMedication();
-                insertMedication();
+                replaceRows(deleteMedication, insertMedication);
                 getMedicationNew();
             }
             tabControl1.SelectTab(tabPage6);

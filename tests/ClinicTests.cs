@@ -97,10 +97,14 @@ namespace Physiotherapy_Clinical_Solution.Tests
             Ui.Get<TextBox>(sheet, "textBox2").Text = "Low back pain";
             Ui.Click(sheet, "bunifuFlatButton3_Click");
             Ui.Get<TextBox>(sheet, "textBox10").Text = "Fall in 2024";
+            Ui.Get<TextBox>(sheet, "textBox5").Text = "98.4 F, taken orally at 10 am";
+            Assert.Contains("temp", Assert.Single(Ui.Messages(() => Ui.Click(sheet, "bunifuFlatButton1_Click"))));
             Ui.Get<TextBox>(sheet, "textBox5").Text = "98.4";
             Ui.Click(sheet, "bunifuFlatButton1_Click");
             Ui.Get<TextBox>(sheet, "textBox5").Text = "99.1";
             Ui.Click(sheet, "bunifuFlatButton2_Click");
+            Ui.Get<TextBox>(sheet, "textBox5").Text = "99.1 F, taken orally at 4 pm";
+            Assert.Contains("temp", Assert.Single(Ui.Messages(() => Ui.Click(sheet, "bunifuFlatButton2_Click"))));
 
             Assert.Equal("Low back pain", Db.Scalar("select chiefcomplaints from dbphysio.tblcasesheeta where patientid=@p0", patient));
             DataTable b = Db.Rows("select temp, postinjuryhistorytreatement from dbphysio.tblcasesheetb where patientid=@p0", patient);
@@ -145,6 +149,13 @@ namespace Physiotherapy_Clinical_Solution.Tests
             DataTable rows = Db.Rows("select medications, duration, frequency from dbphysio.tblMedications where patientid=@p0", patient);
             Assert.Equal(1, rows.Rows.Count);
             Assert.Equal("Diclofenac gel", rows.Rows[0]["medications"]);
+            string stored = Db.Scalar("select id from dbphysio.tblMedications where patientid=@p0", patient);
+            Ui.Get<ComboBox>(sheet, "comboBox7").Text = string.Concat(Enumerable.Repeat("Ibuprofen 400 mg after food, ", 10));
+            Ui.Get<ComboBox>(sheet, "comboBox9").Text = "5 Days";
+            Ui.Get<ComboBox>(sheet, "comboBox8").Text = "Twice a day";
+            Ui.Click(sheet, "bunifuFlatButton24_Click");
+            Assert.Contains("medications", Assert.Single(Ui.Messages(() => Ui.Click(sheet, "bunifuFlatButton6_Click"))));
+            Assert.Equal(stored, Db.Scalar("select group_concat(id) from dbphysio.tblMedications where patientid=@p0", patient));
             Assert.Equal("Core strengthening", Db.Scalar("select treatementplan from dbphysio.tblcasesheetd where patientid=@p0", patient));
 
             Ui.Get<TextBox>(sheet, "textBox17").Text = "Straight leg raise";
@@ -186,8 +197,8 @@ namespace Physiotherapy_Clinical_Solution.Tests
             frmCaseSheet sheet = Allocate(patient, bid);
             string booking = Ui.Get<TextBox>(sheet, "textBox23").Text;
             DateTime day = new DateTime(2027, 3, 3);
-            Db.Exec("delete from dbphysio.book_apointment where date=@p0", day.ToString("dd-MM-yyyy"));
-            Db.Exec("insert into dbphysio.book_apointment (patientid, tokenno, date, status) values (@p0, 7, @p1, 'Booked')", Db.NewPatient(), day.ToString("dd-MM-yyyy"));
+            Db.Exec("delete from dbphysio.book_apointment where apointdate=@p0 or date=@p1", day.ToString("yyyy-MM-dd"), day.ToString("dd-MM-yyyy"));
+            Db.Exec("insert into dbphysio.book_apointment (patientid, tokenno, date, apointdate, status) values (@p0, 7, @p1, @p2, 'Booked')", Db.NewPatient(), DateTime.Now.ToString("dd-MM-yyyy"), day.ToString("yyyy-MM-dd"));
 
             Ui.Get<ComboBox>(sheet, "comboBox3").Text = "Followup";
             Ui.Get<ComboBox>(sheet, "comboBox4").Text = Therapist;

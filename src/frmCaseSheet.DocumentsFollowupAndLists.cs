@@ -431,8 +431,7 @@ namespace Physiotherapy_Clinical_Solution
             cmd = new MySqlCommand(query, connection);
             cmd.Parameters.AddWithValue("@status", "Completed");
             cmd.Parameters.AddWithValue("@id", textBox23.Text);
-            int rowsa = 0;
-            rowsa = cmd.ExecuteNonQuery();
+            cmd.ExecuteNonQuery();
 
 
             // Throws ArgumentOutOfRangeException when label40 holds fewer than three characters. A

@@ -66,9 +66,7 @@ namespace Physiotherapy_Clinical_Solution.Controller.Logic
             insertcmd.Parameters.AddWithValue("@gender", gender);
             insertcmd.Parameters.AddWithValue("@age", age);
             insertcmd.Parameters.AddWithValue("@followup", followup.ToString());
-            int i = 0;
-            i = insertcmd.ExecuteNonQuery();
-            return i;
+            return insertcmd.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -111,26 +109,24 @@ namespace Physiotherapy_Clinical_Solution.Controller.Logic
         /// </summary>
         public int rescheduleAppointment(string bookingid, string date, string time, string hours, string ampm, string endtime, string appointmenttime) // instance to reschedle the apointment
         {
-            int update = 0;
             con = c.openConnection();
-            string insertquery = "update dbphysio.book_apointment set apointdate=@apointdate,time=@time,hours=@hours,ampm=@ampm,createdby=@createdby,endtime=@endtime,appointmenttime=@appointmenttime,starttime=@starttime,status=@status where id=@id";
-            MySqlCommand insertcmd = new MySqlCommand(insertquery, con);
-            insertcmd.Parameters.AddWithValue("@apointdate", date);
-            insertcmd.Parameters.AddWithValue("@time", time);
-            insertcmd.Parameters.AddWithValue("@hours", hours);
-            insertcmd.Parameters.AddWithValue("@ampm", ampm);
+            string updatequery = "update dbphysio.book_apointment set apointdate=@apointdate,time=@time,hours=@hours,ampm=@ampm,createdby=@createdby,endtime=@endtime,appointmenttime=@appointmenttime,starttime=@starttime,status=@status where id=@id";
+            MySqlCommand updatecmd = new MySqlCommand(updatequery, con);
+            updatecmd.Parameters.AddWithValue("@apointdate", date);
+            updatecmd.Parameters.AddWithValue("@time", time);
+            updatecmd.Parameters.AddWithValue("@hours", hours);
+            updatecmd.Parameters.AddWithValue("@ampm", ampm);
             string username = frmLogin.user;
-            insertcmd.Parameters.AddWithValue("@createdby", username);
-            insertcmd.Parameters.AddWithValue("@endtime", endtime);
-            insertcmd.Parameters.AddWithValue("@appointmenttime", appointmenttime);
+            updatecmd.Parameters.AddWithValue("@createdby", username);
+            updatecmd.Parameters.AddWithValue("@endtime", endtime);
+            updatecmd.Parameters.AddWithValue("@appointmenttime", appointmenttime);
             // Built from the parts passed in; with time "10", hours "30" and ampm "AM" this gives
             // "10:30 AM".
             string Starttimevalues = time + ":" + hours + " " + ampm;
-            insertcmd.Parameters.AddWithValue("@starttime", Starttimevalues);
-            insertcmd.Parameters.AddWithValue("@status", "Booked");
-            insertcmd.Parameters.AddWithValue("@id", bookingid);
-            update = insertcmd.ExecuteNonQuery();
-            return update;
+            updatecmd.Parameters.AddWithValue("@starttime", Starttimevalues);
+            updatecmd.Parameters.AddWithValue("@status", "Booked");
+            updatecmd.Parameters.AddWithValue("@id", bookingid);
+            return updatecmd.ExecuteNonQuery();
         }
     }
 }

@@ -38,7 +38,7 @@ namespace Physiotherapy_Clinical_Solution.Controller.Logic
                 cntreader.Close();
                 if (count == 0)
                 {
-                    tokenno = Convert.ToInt32(token);
+                    tokenno = token;
                 }
                 else
                 {
@@ -50,7 +50,7 @@ namespace Physiotherapy_Clinical_Solution.Controller.Logic
                     {
                         // If today's highest token is 7, this returns 8.
                         token = 1 + Convert.ToInt32(reader.GetValue(0)); //to increase token as we have maximum value in database
-                        tokenno = Convert.ToInt32(token);
+                        tokenno = token;
                     }
                     reader.Close();
                 }

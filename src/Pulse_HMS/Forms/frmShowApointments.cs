@@ -170,11 +170,10 @@ namespace Pulse_HMS.Forms
             CTRgetCompanyDetails cTRgetCompanyDetails = new CTRgetCompanyDetails();
             MySqlDataAdapter companyInfo = cTRgetCompanyDetails.getCompany();
             DataSet dataSet = new DataSet("MyImages");
-            byte[] array = new byte[0];
             companyInfo.Fill(dataSet, "MyImages");
             DataRow dataRow = dataSet.Tables["MyImages"].Rows[0];
-            array = (byte[])dataRow["logo"];
-            MemoryStream stream = new MemoryStream(array);
+            byte[] logo = (byte[])dataRow["logo"];
+            MemoryStream stream = new MemoryStream(logo);
             this.pictureBox2.Image = Image.FromStream(stream);
             // Replaces the Zoom mode set in the designer, so the logo is stretched to 213x66 and
             // its aspect ratio is ignored.
@@ -305,7 +304,7 @@ namespace Pulse_HMS.Forms
         {
             try
             {
-                int num = 0;
+                int count = 0;
                 this.con = this.c.openConnection();
                 string cmdText = "select count(id),max(bedno),max(status) from dbphysio.tblcasesheeta where bookingid=@bookingid AND status1='Occupied'";
                 MySqlCommand mySqlCommand = new MySqlCommand(cmdText, this.con);
@@ -313,12 +312,12 @@ namespace Pulse_HMS.Forms
                 MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader();
                 if (mySqlDataReader.Read())
                 {
-                    num = Convert.ToInt32(mySqlDataReader.GetValue(0));
+                    count = Convert.ToInt32(mySqlDataReader.GetValue(0));
                     frmShowApointments.bedno = Convert.ToString(mySqlDataReader.GetValue(1));
                     frmShowApointments.allcation = Convert.ToString(mySqlDataReader.GetValue(2));
                 }
                 mySqlDataReader.Close();
-                if (num > 0)
+                if (count > 0)
                 {
                     return false;
                 }
@@ -338,7 +337,6 @@ namespace Pulse_HMS.Forms
         {
             try
             {
-                int num = 0;
                 this.con = this.c.openConnection();
                 string cmdText = "select followup from dbphysio.book_apointment where id=@id AND status='Booked'";
                 MySqlCommand mySqlCommand = new MySqlCommand(cmdText, this.con);
@@ -349,10 +347,6 @@ namespace Pulse_HMS.Forms
                     frmShowApointments.followup = Convert.ToString(mySqlDataReader.GetValue(0));
                 }
                 mySqlDataReader.Close();
-                if (num > 0)
-                {
-                    return false;
-                }
                 return true;
             }
             catch (Exception)
